@@ -1,0 +1,54 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using QuaviNia.TaldeTia.SportAnalyse.Enum;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Admin.Dtos
+{
+    /// <summary>
+    /// 比赛综合数据更新响应对象
+    /// </summary>
+    [Serializable]
+    public class MatchSummaryDatasUpdateResponseDto : EntityDto
+    {
+        /// <summary>
+        /// 站点
+        /// </summary>
+        public Guid SiteId { get; set; }
+
+        /// <summary>
+        /// 频道
+        /// </summary>
+        public Guid ChannelId { get; set; }
+
+        /// <summary>
+        /// 比赛Id
+        /// </summary>
+        public Guid MatchId { get; set; }
+
+        /// <summary>
+        /// 玩法类型
+        /// </summary>
+        public PlayType Type { get; set; }
+
+        /// <summary>
+        /// 详细数据
+        /// </summary>
+        public string Data { get; set; }
+
+        /// <summary>
+        /// 数据来源
+        /// </summary>
+        public SummarySource Source { get; set; }
+
+        /// <summary>
+        /// 信心指数
+        /// </summary>
+        public decimal ConfidenceIndex { get; set; }
+
+        /// <summary>
+        /// 结果
+        /// 1=主胜 2=客胜 3=平局 4=取消/排除 6=走地
+        /// </summary>
+        public int Result { get; set; }
+    }
+}

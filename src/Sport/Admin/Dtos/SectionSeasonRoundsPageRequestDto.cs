@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Admin.Dtos
+{
+    public class SectionSeasonRoundsPageRequestDto : PagingBase
+    {
+        /// <summary>
+        /// Rounds are listed only within one season.
+        /// </summary>
+        [Required(ErrorMessage = "{0}不能为空。")]
+        public Guid SeasonId { get; set; }
+
+    }
+}

@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using Volo.Abp.Application.Dtos;
+using QuaviNia.TaldeTia.SportAnalyse.Enum;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport.App.Dtos
+{
+    /// <summary>
+    /// Test report for one league, listed per play type.
+    /// </summary>
+    public class SectionConfigsTestResponseDto
+    {
+
+        /// <summary>
+        /// 赛事
+        /// </summary>
+        public SectionConfigsTestResponseDtoSection Section { get; set; }
+		/// <summary>
+		/// 玩法
+		/// </summary>
+		public List<SectionConfigsTestResponseDtoType> Types { get; set; }
+    }
+
+    /// <summary>
+    /// League identity for a test report.
+    /// </summary>
+    public class SectionConfigsTestResponseDtoSection : EntityDto<Guid>
+    {
+        /// <summary>
+        /// 标题
+        /// </summary>
+        public string Title { get; set; }
+    }
+
+    /// <summary>
+    /// Company in a test report, with the result type it maps to.
+    /// </summary>
+    public class SectionConfigsTestResponseDtoCompany : EntityDto<Guid>
+    {
+        /// <summary>
+        /// 标题
+        /// </summary>
+        public string Title { get; set; }
+
+		/// <summary>
+		/// 对应结果类型
+		/// </summary>
+		public TestConfigCompanyType Type { get; set; }
+	}
+
+    /// <summary>
+    /// Results per company for one play type.
+    /// </summary>
+    public class SectionConfigsTestResponseDtoType
+    {
+        /// <summary>
+        /// 玩法
+        /// </summary>
+        public PlayType Type { get; set; }
+
+		/// <summary>
+		/// 公司结果
+		/// </summary>
+		public List<SectionConfigsTestResponseDtoTypeResult> CompanyResults { get; set; }
+    }
+
+    /// <summary>
+    /// 玩法响应类
+    /// </summary>
+    public class SectionConfigsTestResponseDtoTypeResult
+    {
+        /// <summary>
+        /// 公司
+        /// </summary>
+        public SectionConfigsTestResponseDtoCompany Company { get; set; }
+
+        /// <summary>
+        /// 场次总数量
+        /// </summary>
+        public int TotalMatchCount { get; set; }
+        /// <summary>
+        /// 总占比
+        /// </summary>
+        public decimal TotalProportion
+        {
+            get
+            {
+                // Any positive count gives 100, e.g. 40 * 100 / 40 = 100.00. When there are no
+                // matches it returns 0 rather than dividing by zero.
+                return TotalMatchCount > 0
+                    ? decimal.Round((TotalMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 正确场次数量
+        /// </summary>
+        public int RightTotalMatchCount { get; set; }
+        /// <summary>
+        /// 正确占比
+        /// </summary>
+        public decimal RightTotalProportion
+        {
+            get
+            {
+                // Share of all matches that were predicted correctly, on a 0 to 100 scale. For
+                // example, 27 right out of 40 gives 67.50. Multiplying by 100m makes the sum
+                // decimal, so a large int count cannot overflow.
+                return TotalMatchCount > 0
+                    ? decimal.Round((RightTotalMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 0星总数量
+        /// </summary>
+        public int ZeroStarMatchCount { get; set; }
+        /// <summary>
+        /// 0星总占比
+        /// </summary>
+        public decimal ZeroStarProportion { get; set; }
+        /// <summary>
+        /// 0星正确场次数量
+        /// </summary>
+        public int RightZeroStarMatchCount { get; set; }
+        /// <summary>
+        /// 0星正确占比
+        /// </summary>
+        public decimal RightZeroStarProportion
+        {
+            get
+            {
+                return RightZeroStarMatchCount > 0
+                    ? decimal.Round((RightZeroStarMatchCount * 100m) / ZeroStarMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 1星总数量
+        /// </summary>
+        public int OneStarMatchCount { get; set; }
+        /// <summary>
+        /// 1星总占比
+        /// </summary>
+        public decimal OneStarProportion
+        {
+            get
+            {
+                // Share of all matches rated one star. decimal.Round rounds halfway values to
+                // even, so 1 out of 800 gives 0.125, which becomes 0.12.
+                return TotalMatchCount > 0
+                    ? decimal.Round((OneStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 1星正确场次数量
+        /// </summary>
+        public int RightOneStarMatchCount { get; set; }
+        /// <summary>
+        /// 1星正确占比
+        /// </summary>
+        public decimal RightOneStarProportion
+        {
+            get
+            {
+                // Hit rate within the one-star matches, not within all matches. For example, 2
+                // right out of 3 gives 66.67. It returns 0 when no match is rated one star.
+                return OneStarMatchCount > 0
+                    ? decimal.Round((RightOneStarMatchCount * 100m) / OneStarMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 2星总数量
+        /// </summary>
+        public int TwoStarMatchCount { get; set; }
+        /// <summary>
+        /// 2星总占比
+        /// </summary>
+        public decimal TwoStarProportion
+        {
+            get
+            {
+                // Share of all matches rated two stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((TwoStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 2星正确场次数量
+        /// </summary>
+        public int RightTwoStarMatchCount { get; set; }
+        /// <summary>
+        /// 2星正确占比
+        /// </summary>
+        public decimal RightTwoStarProportion
+        {
+            get
+            {
+                // Hit rate within the two-star matches. It returns 0 when there are none.
+                return TwoStarMatchCount > 0 ? decimal.Round((RightTwoStarMatchCount * 100m) / TwoStarMatchCount, 2) : 0;
+            }
+        }
+        /// <summary>
+        /// 3星总数量
+        /// </summary>
+        public int ThreeStarMatchCount { get; set; }
+        /// <summary>
+        /// 3星总占比
+        /// </summary>
+        public decimal ThreeStarProportion
+        {
+            get
+            {
+                // Share of all matches rated three stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((ThreeStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+
+        /// <summary>
+        /// 3星正确场次数量
+        /// </summary>
+        public int RightThreeStarMatchCount { get; set; }
+        /// <summary>
+        /// 3星正确占比
+        /// </summary>
+        public decimal RightThreeStarProportion
+        {
+            get
+            {
+                // Hit rate within the three-star matches. For example, 5 right out of 8 gives
+                // 62.50.
+                return ThreeStarMatchCount > 0
+                    ? decimal.Round((RightThreeStarMatchCount * 100m) / ThreeStarMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 4星总数量
+        /// </summary>
+        public int FourStarMatchCount { get; set; }
+        /// <summary>
+        /// 4星总占比
+        /// </summary>
+        public decimal FourStarProportion
+        {
+            get
+            {
+                // Share of all matches rated four stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((FourStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 4星正确场次数量
+        /// </summary>
+        public int RightFourStarMatchCount { get; set; }
+        /// <summary>
+        /// 4星正确占比
+        /// </summary>
+        public decimal RightFourStarProportion
+        {
+            get
+            {
+                // Hit rate within the four-star matches. It returns 0 when there are none.
+                return FourStarMatchCount > 0
+                    ? decimal.Round((RightFourStarMatchCount * 100m) / FourStarMatchCount, 2)
+                    : 0;
+            }
+        }
+        /// <summary>
+        /// 5星总数量
+        /// </summary>
+        public int FiveStarMatchCount { get; set; }
+        /// <summary>
+        /// 5星总占比
+        /// </summary>
+        public decimal FiveStarProportion
+        {
+            get
+            {
+                // Share of all matches rated five stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((FiveStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
+
+        /// <summary>
+        /// 5星正确场次数量
+        /// </summary>
+        public int RightFiveStarMatchCount { get; set; }
+        /// <summary>
+        /// 5星正确占比
+        /// </summary>
+        public decimal RightFiveStarProportion
+        {
+            get
+            {
+                // Hit rate within the five-star matches. It returns 0 when there are none.
+                return FiveStarMatchCount > 0
+                    ? decimal.Round((RightFiveStarMatchCount * 100m) / FiveStarMatchCount, 2)
+                    : 0;
+            }
+        }
+    }
+}

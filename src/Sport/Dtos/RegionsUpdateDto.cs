@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using QuaviNia.TaldeTia.Enum;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Dtos
+{
+  /// <summary>
+  /// Update payload for a region, with the same fields as the create payload.
+  /// </summary>
+  [Serializable]
+  public class RegionsUpdateDto
+  {
+    [DisplayName("RegionsSiteId")]
+    public Guid SiteId { get; set; }
+
+		[DisplayName("RegionsChannelId")]
+		public Guid ChannelId { get; set; }
+
+		[DisplayName("RegionsSportId")]
+		public Guid SportId { get; set; }
+
+		[DisplayName("RegionsParentId")]
+		public Guid? ParentId { get; set; }
+
+		[DisplayName("RegionsLayer")]
+		public int Layer { get; set; }
+
+		[DisplayName("RegionsTitle")]
+		public string Title { get; set; }
+
+		[DisplayName("RegionsCode")]
+		public string Code { get; set; }
+
+		[DisplayName("RegionsICO")]
+		public string ICO { get; set; }
+
+		[DisplayName("RegionsThumb")]
+		public string Thumb { get; set; }
+
+		[DisplayName("RegionsSynopsis")]
+		public string Synopsis { get; set; }
+
+		[DisplayName("RegionsStatus")]
+		public Status Status { get; set; }
+
+		[DisplayName("RegionsSort")]
+		public int Sort { get; set; }
+
+		[DisplayName("RegionsIsDeleted")]
+		public bool IsDeleted { get; set; }
+  }
+}

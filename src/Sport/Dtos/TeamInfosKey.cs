@@ -1,0 +1,12 @@
+using System;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Dtos
+{
+  /// <summary>
+  /// Key: at most one description per team.
+  /// </summary>
+  public class TeamInfosKey
+  {
+    public Guid TeamId { get; set; }
+  }
+}

@@ -1,0 +1,21 @@
+using System.Threading.Tasks;
+using Volo.Abp.Application.Services;
+using Volo.Abp.Application.Dtos;
+using QuaviNia.TaldeTia.SportAnalyse.Sport.Public.Dtos;
+
+namespace QuaviNia.TaldeTia.SportAnalyse.Sport
+{
+    /// <summary>
+    /// 公开部分使用的赛事赛程
+    /// 公开部分-公开部分服务接口
+    /// </summary>
+    public partial interface ISectionsPublicAppService : IApplicationService
+    {
+        /// <summary>
+        /// 分页查询
+        /// </summary>
+        /// <param name="input">分页查询参数</param>
+        /// <returns></returns>
+        Task<PagedResultDto<SectionsPageResponseDto>> GetPageAsync(SectionsPageRequestDto input);
+    }
+}
