@@ -1,5 +1,4 @@
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.ObjectExtending;
 using QuaviNia.TaldeTia.SportAnalyse.Enum;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,7 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Admin.Dtos
         /// <summary>
         /// Descending unless the caller says otherwise.
         /// </summary>
-        public SortType SortType { get; set; } = SortType.倒序;
+        public SortType SortType { get; set; } = SortType.Desc;
 
     }
   
