@@ -46,8 +46,9 @@ public class ModuleAndPermissionTests
         var actions = new[] { "Create", "Update", "Delete" };
         foreach (var area in areas)
         {
-            var permission = group.Permissions.Single(p => p.Name == Constant(area, "Default"));
+            var permission = group.Permissions.Single(p => p.Name == $"{group.Name}.{area.Name}");
             AssertKey("Permission:" + area.Name, permission.DisplayName);
+            Assert.Equal(actions.Select(a => $"{permission.Name}.{a}"), permission.Children.Select(c => c.Name));
             Assert.Equal(actions.Select(a => Constant(area, a)), permission.Children.Select(c => c.Name));
             Assert.All(permission.Children, c => Assert.Empty(c.Children));
             Assert.All(permission.Children.Zip(actions), c => AssertKey("Permission:" + c.Second, c.First.DisplayName));
