@@ -51,13 +51,27 @@ public class DtoRuleTests
     }
 
     [Fact]
-    public void Public_and_app_copies_guard_the_zero_star_hit_rate()
+    public void Public_and_app_copies_compute_the_zero_star_share_and_guard_its_hit_rate()
     {
-        Assert.Equal(41.67m, new PublicDtos.SectionConfigsTestResponseDtoTypeResult { ZeroStarMatchCount = 12, RightZeroStarMatchCount = 5 }.RightZeroStarProportion);
-        Assert.Equal(0m, new PublicDtos.SectionConfigsTestResponseDtoTypeResult().RightZeroStarProportion);
+        var copies = new[]
+        {
+            typeof(PublicDtos.SectionConfigsTestResponseDtoTypeResult), typeof(AppDtos.SectionConfigsTestResponseDtoTypeResult),
+            typeof(AppDtos.SectionConfigsTestResponseDtoTypeStatisticsResult),
+        };
+        foreach (var copy in copies)
+        {
+            var result = Activator.CreateInstance(copy)!;
+            Set(result, "TotalMatchCount", 50);
+            Set(result, "ZeroStarMatchCount", 12);
+            Set(result, "RightZeroStarMatchCount", 5);
+            Assert.Equal(24.00m, Get(result, "ZeroStarProportion"));
+            Assert.Equal(41.67m, Get(result, "RightZeroStarProportion"));
 
-        Assert.Equal(41.67m, new AppDtos.SectionConfigsTestResponseDtoTypeStatisticsResult { ZeroStarMatchCount = 12, RightZeroStarMatchCount = 5 }.RightZeroStarProportion);
-        Assert.Equal(0m, new AppDtos.SectionConfigsTestResponseDtoTypeStatisticsResult { RightZeroStarMatchCount = 2 }.RightZeroStarProportion);
+            Assert.Equal(0m, Get(Activator.CreateInstance(copy)!, "RightZeroStarProportion"));
+            var rightWithoutBand = Activator.CreateInstance(copy)!;
+            Set(rightWithoutBand, "RightZeroStarMatchCount", 2);
+            Assert.Equal(0m, Get(rightWithoutBand, "RightZeroStarProportion"));
+        }
     }
 
     [Theory]

@@ -118,7 +118,16 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.App.Dtos
         /// <summary>
         /// 0星总占比
         /// </summary>
-        public decimal ZeroStarProportion { get; set; }
+        public decimal ZeroStarProportion
+        {
+            get
+            {
+                // Share of all matches rated zero stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((ZeroStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
         /// <summary>
         /// 0星正确场次数量
         /// </summary>
@@ -130,7 +139,7 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.App.Dtos
         {
             get
             {
-                return RightZeroStarMatchCount > 0
+                return ZeroStarMatchCount > 0
                     ? decimal.Round((RightZeroStarMatchCount * 100m) / ZeroStarMatchCount, 2)
                     : 0;
             }

@@ -45,11 +45,18 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.App.Dtos
 
     public int ZeroStarMatchCount { get; set; }
 
-    /// <summary>
-    /// This is a plain settable value, not derived like the other bands, so the caller must fill
-    /// it.
-    /// </summary>
-    public decimal ZeroStarProportion { get; set; }
+    public decimal ZeroStarProportion
+    {
+      get
+      {
+        if (TotalMatchCount <= 0)
+        {
+          return 0;
+        }
+
+        return Math.Round(ZeroStarMatchCount * 100m / TotalMatchCount, 2);
+      }
+    }
 
     public int RightZeroStarMatchCount { get; set; }
 

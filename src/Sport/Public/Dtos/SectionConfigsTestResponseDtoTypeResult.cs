@@ -52,7 +52,16 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Public.Dtos
         /// <summary>
         /// 0星总占比
         /// </summary>
-        public decimal ZeroStarProportion { get; set; }
+        public decimal ZeroStarProportion
+        {
+            get
+            {
+                // Share of all matches rated zero stars. It returns 0 when TotalMatchCount is 0.
+                return TotalMatchCount > 0
+                    ? decimal.Round((ZeroStarMatchCount * 100m) / TotalMatchCount, 2)
+                    : 0;
+            }
+        }
         /// <summary>
         /// 0星正确场次数量
         /// </summary>
@@ -64,7 +73,7 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Sport.Public.Dtos
         {
             get
             {
-                return RightZeroStarMatchCount > 0
+                return ZeroStarMatchCount > 0
                     ? decimal.Round((RightZeroStarMatchCount * 100m) / ZeroStarMatchCount, 2)
                     : 0;
             }
