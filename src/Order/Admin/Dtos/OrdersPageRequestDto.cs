@@ -5,8 +5,8 @@ using QuaviNia.TaldeTia.SportAnalyse.Enum;
 namespace QuaviNia.TaldeTia.SportAnalyse.Order.Admin.Dtos
 {
     /// <summary>
-    /// Admin order page filter. Keyword starts as empty, not null. ChannelId is a value-type Guid,
-    /// so an omitted value binds as Guid.Empty rather than null.
+    /// Admin order page filter. Keyword starts as empty, not null. ChannelId is a nullable Guid,
+    /// so an omitted value binds as null, which [Required] rejects.
     /// </summary>
     public class OrdersPageRequestDto : PagingBase
     {
@@ -24,6 +24,6 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Order.Admin.Dtos
         /// 渠道Id
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace QuaviNia.TaldeTia.SportAnalyse.Order.App.Dtos
         /// 后台类型（app0/小程序1/h5）
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
         /// <summary>
         /// 关键词
         /// </summary>
