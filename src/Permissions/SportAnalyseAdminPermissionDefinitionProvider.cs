@@ -28,10 +28,10 @@ public class SportAnalyseAdminPermissionDefinitionProvider : PermissionDefinitio
         sectionPermission.AddChild(SportAnalyseAdminPermissions.Sections.Create, L("Permission:Create"));
         sectionPermission.AddChild(SportAnalyseAdminPermissions.Sections.Update, L("Permission:Update"));
         sectionPermission.AddChild(SportAnalyseAdminPermissions.Sections.Delete, L("Permission:Delete"));
-        var regioPermission = sportAnalysisGroup.AddPermission(SportAnalyseAdminPermissions.Regions.Default, L("Permission:Regions"));
-        regioPermission.AddChild(SportAnalyseAdminPermissions.Regions.Create, L("Permission:Create"));
-        regioPermission.AddChild(SportAnalyseAdminPermissions.Regions.Update, L("Permission:Update"));
-        regioPermission.AddChild(SportAnalyseAdminPermissions.Regions.Delete, L("Permission:Delete"));
+        var regionPermission = sportAnalysisGroup.AddPermission(SportAnalyseAdminPermissions.Regions.Default, L("Permission:Regions"));
+        regionPermission.AddChild(SportAnalyseAdminPermissions.Regions.Create, L("Permission:Create"));
+        regionPermission.AddChild(SportAnalyseAdminPermissions.Regions.Update, L("Permission:Update"));
+        regionPermission.AddChild(SportAnalyseAdminPermissions.Regions.Delete, L("Permission:Delete"));
         var companyPermission = sportAnalysisGroup.AddPermission(SportAnalyseAdminPermissions.Companies.Default, L("Permission:Companies"));
         companyPermission.AddChild(SportAnalyseAdminPermissions.Companies.Create, L("Permission:Create"));
         companyPermission.AddChild(SportAnalyseAdminPermissions.Companies.Update, L("Permission:Update"));
@@ -95,12 +95,10 @@ public class SportAnalyseAdminPermissionDefinitionProvider : PermissionDefinitio
         sportsPermission.AddChild(SportAnalyseAdminPermissions.Sports.Create, L("Permission:Create"));
         sportsPermission.AddChild(SportAnalyseAdminPermissions.Sports.Update, L("Permission:Update"));
         sportsPermission.AddChild(SportAnalyseAdminPermissions.Sports.Delete, L("Permission:Delete"));
-        // The local variable name differs from the area name, but it registers the
-        // SectionSeasonRounds constants.
-        var matchSeasonRoundsPermission = sportAnalysisGroup.AddPermission(SportAnalyseAdminPermissions.SectionSeasonRounds.Default, L("Permission:SectionSeasonRounds"));
-        matchSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Create, L("Permission:Create"));
-        matchSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Update, L("Permission:Update"));
-        matchSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Delete, L("Permission:Delete"));
+        var sectionSeasonRoundsPermission = sportAnalysisGroup.AddPermission(SportAnalyseAdminPermissions.SectionSeasonRounds.Default, L("Permission:SectionSeasonRounds"));
+        sectionSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Create, L("Permission:Create"));
+        sectionSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Update, L("Permission:Update"));
+        sectionSeasonRoundsPermission.AddChild(SportAnalyseAdminPermissions.SectionSeasonRounds.Delete, L("Permission:Delete"));
 
     }
 
